@@ -1,0 +1,71 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+
+namespace clearshell
+{
+    class Program
+    {
+        private static void KillSurogate()
+        {
+            int i = 0;
+            // ProcessName has no ".exe" suffix, so the comparison is against the bare name.
+            var procs = Process.GetProcesses().Where(pr => pr.ProcessName == "dllhost");
+
+            foreach (var p in procs)
+            {
+                try
+                {
+                    // Reading MainModule throws for processes this one cannot open. The catch
+                    // below skips those processes.
+                    if (p.MainModule?.FileVersionInfo.FileDescription == "COM Surrogate")
+                    {
+                        p.Kill();
+                        i++;
+                    }
+                }
+                catch (Exception)
+                {
+                    continue;
+                }
+            }
+        }
+
+        private static void KillWebDriver()
+        {
+
+            int i = 0;
+            var procs = Process.GetProcesses().Where(pr => pr.ProcessName == "msedgedriver");
+
+            foreach (var p in procs)
+            {
+                try
+                {
+                    p.Kill();
+                    i++;
+
+                }
+                catch (Exception)
+                {
+                    continue;
+                }
+            }
+            // Ending the current process means nothing after this call runs, so any work placed
+            // after KillWebDriver in Main is never reached.
+            var cursed_Parent = Process.GetCurrentProcess();
+            cursed_Parent.Kill();
+        }
+
+        static void Main(string[] args)
+        {
+            try
+            {
+                // KillSurogate must come first because KillWebDriver ends this process.
+                KillSurogate();
+                KillWebDriver();
+            }
+            catch (Exception) { }
+        }
+
+    }
+}
