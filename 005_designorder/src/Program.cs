@@ -61,7 +61,7 @@ namespace designorder
                     return;
 
                 }
-                var url = @"https://www.embroidery-shop.example/membership/web/digitizing/order";
+                var url = Environment.GetEnvironmentVariable("ORDER_URL") ?? @"https://www.embroidery-shop.example/membership/web/digitizing/order";
                 var options = new EdgeOptions()
                 {
                     LeaveBrowserRunning = true,
