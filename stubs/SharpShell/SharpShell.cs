@@ -106,6 +106,11 @@ namespace SharpShell.ServerRegistration
             return RegistryKey.OpenBaseKey(RegistryHive.ClassesRoot, RegistryView.Registry64);
         }
 
+        private static string HandlerKeyName(string className)
+        {
+            return className + @"\ShellEx\" + ThumbnailProviderHandler;
+        }
+
         private static string ClsidKeyName(Guid clsid)
         {
             return @"CLSID\" + clsid.ToString("B");
@@ -151,7 +156,7 @@ namespace SharpShell.ServerRegistration
                             extensionKey.SetValue(null, className);
                         }
                     }
-                    using (var handlerKey = classesRoot.CreateSubKey(className + @"\ShellEx\" + ThumbnailProviderHandler))
+                    using (var handlerKey = classesRoot.CreateSubKey(HandlerKeyName(className)))
                         handlerKey.SetValue(null, server.ServerClsid.ToString("B"));
                 }
             }
@@ -166,7 +171,7 @@ namespace SharpShell.ServerRegistration
                     using (var extensionKey = classesRoot.OpenSubKey(extension))
                     {
                         if (extensionKey?.GetValue(null) is string className && className.Length > 0)
-                            classesRoot.DeleteSubKeyTree(className + @"\ShellEx\" + ThumbnailProviderHandler, false);
+                            classesRoot.DeleteSubKeyTree(HandlerKeyName(className), false);
                     }
                 }
             }
