@@ -30,24 +30,28 @@ namespace EmbroideryTests
             Registry.ClassesRoot.DeleteSubKeyTree(Associations + "\\.jpg", false);
         }
 
-        [Fact]
-        public void InstallWritesTheMenuEntryForPngAndJpg()
+        [Theory]
+        [InlineData(null)]
+        [InlineData("Embroidery Designs")]
+        public void InstallWritesTheMenuEntryForPngAndJpg(string workingFolderName)
         {
             CreateShellKey("png");
             CreateShellKey("jpg");
+            var workingFolder = workingFolderName == null ? Programs.OutputFolder
+                : Directory.CreateDirectory(Path.Combine(Programs.NewTemporaryFolder(), workingFolderName)).FullName;
 
-            var output = Programs.Run("orderinstaller.exe", "installshell");
+            var output = Programs.Run("orderinstaller.exe", "installshell", workingFolder);
 
             Assert.Contains("Shell installed png", output);
             Assert.Contains("Shell installed jpg", output);
-            var folder = Programs.OutputFolder + "\\";
+            var folder = workingFolder + "\\";
             foreach (var extension in new[] { "png", "jpg" })
             {
                 using (var entry = OpenEntry(extension))
                 using (var command = entry.OpenSubKey("command"))
                 {
                     Assert.Equal(folder + "TordaVio.ico", entry.GetValue("icon"));
-                    Assert.Equal(folder + "designorder.exe \"%1\"", command.GetValue(""));
+                    Assert.Equal("\"" + folder + "designorder.exe\" \"%1\"", command.GetValue(""));
                 }
             }
             Assert.True(File.Exists(Path.Combine(Programs.OutputFolder, "TordaVio.ico")));

@@ -69,9 +69,12 @@ namespace orderinstaller
 
                 RegistryKey cmdKey = newKey.CreateSubKey("command");
 
-                // The empty name sets the key's default value. Quoting %1 keeps image paths with
-                // spaces as one argument.
-                cmdKey.SetValue("", path + "designorder.exe \"%1\"");
+                // The empty name sets the key's default value. Quoting the program and %1 keeps
+                // paths with spaces as one argument each.
+                cmdKey.SetValue("", "\"" + path + "designorder.exe\" \"%1\"");
+
+                cmdKey.Close();
+                cmdKey.Dispose();
 
                 prgKey.Close();
                 prgKey.Dispose();

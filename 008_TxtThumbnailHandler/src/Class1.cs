@@ -313,7 +313,10 @@ namespace TxtThumbnailHandler
             {
                 // Any failure in the registry read or icon load is replaced by a red text marker,
                 // so the thumbnail is still produced.
-                g.DrawString("icon not found", new Font("Sylfaen", 15), Brushes.Red, 420, 520);
+                using (var font = new Font("Sylfaen", 15))
+                {
+                    g.DrawString("icon not found", font, Brushes.Red, 420, 520);
+                }
             }
             p.Dispose();
             g.Dispose();

@@ -117,7 +117,11 @@ namespace TxtThumbnailHandler
                     try
                     {
                         var fileBuffer = new byte[this.SelectedItemStream.Length];
-                        this.SelectedItemStream.Read(fileBuffer, 0, (int)this.SelectedItemStream.Length);
+                        int nRead = 0, nCount;
+                        while (nRead < fileBuffer.Length && (nCount = this.SelectedItemStream.Read(fileBuffer, nRead, fileBuffer.Length - nRead)) > 0)
+                        {
+                            nRead += nCount;
+                        }
 
                         error = fileBuffer.Length.ToString();
 
@@ -246,35 +250,43 @@ namespace TxtThumbnailHandler
                                 break;
                         }
                         
-                        if (nSize > 0 && fileTypes != FileTypes.NONE)
-                        {
-                            mStichPoints = new StichPoints();
-                            mStichPoints.x_points = new float[nSize];
-                            mStichPoints.y_points = new float[nSize];
-                            mStichPoints.PointColorNumber = new int[nSize];
-                            mStichPoints.PointType = new int[nSize];
-
-                            if (nColorSize > 0)
-                            {
-                                mStichPoints.realColors = new int[nColorSize];
-                            }
-
-                            if (GetPointData(mStichPoints.x_points, mStichPoints.y_points, mStichPoints.PointColorNumber, mStichPoints.PointType,
-                                nInstance, mStichPoints.realColors, fileTypes))
-                            {
-                                mStichPoints.GenerateStichData();
-                            }
-                        }
-
-                        DeleteInstance(nInstance); // resource cleaner
-
                         try
                         {
-                            System.IO.File.Delete(tempFileName);
+                            if (nSize > 0 && fileTypes != FileTypes.NONE)
+                            {
+                                mStichPoints = new StichPoints();
+                                mStichPoints.x_points = new float[nSize];
+                                mStichPoints.y_points = new float[nSize];
+                                mStichPoints.PointColorNumber = new int[nSize];
+                                mStichPoints.PointType = new int[nSize];
+
+                                if (nColorSize > 0)
+                                {
+                                    mStichPoints.realColors = new int[nColorSize];
+                                }
+
+                                if (GetPointData(mStichPoints.x_points, mStichPoints.y_points, mStichPoints.PointColorNumber, mStichPoints.PointType,
+                                    nInstance, mStichPoints.realColors, fileTypes))
+                                {
+                                    mStichPoints.GenerateStichData();
+                                }
+                            }
                         }
-                        catch (Exception)
+                        finally
                         {
-                           this.LogError("Error: Temp file delete error!");
+                            DeleteInstance(nInstance); // resource cleaner
+
+                            try
+                            {
+                                if (tempFileName != string.Empty)
+                                {
+                                    System.IO.File.Delete(tempFileName);
+                                }
+                            }
+                            catch (Exception)
+                            {
+                               this.LogError("Error: Temp file delete error!");
+                            }
                         }
 
                         if (mStichPoints != null && mStichPoints.ListStichPoint.Count>0)
@@ -329,7 +341,10 @@ namespace TxtThumbnailHandler
                 }
                 catch (Exception)
                 {
-                    imageGraphics.DrawString("Icon not found", new Font("Sylfaen", 15), Brushes.Black, 420, 520);
+                    using (var font = new Font("Sylfaen", 15))
+                    {
+                        imageGraphics.DrawString("Icon not found", font, Brushes.Black, 420, 520);
+                    }
                 }
             }
 
