@@ -8,7 +8,7 @@
 #include <stdlib.h>
 #include <string.h>
 
-/* point types, numbered as the PointTypes enum in Class1.cs */
+/* point types, numbered as the PointTypes enum in StichPoints.cs */
 enum { NORMAL = 1, COLORCHANGE = 2, NEEDLEUP = 9, TRIM = 10, END = 14 };
 
 typedef struct {
