@@ -63,14 +63,14 @@ namespace shellinst
            
         }
 
-        public static void DeleteKey(string kayName)
+        public static void DeleteKey(string keyName)
         {
             var hkcr = Registry.ClassesRoot;
             try
             {
                 // Passing false means a key that is already absent is not an error. Any other
                 // failure is swallowed so the remaining keys are still tried.
-                hkcr.DeleteSubKeyTree(kayName, false);
+                hkcr.DeleteSubKeyTree(keyName, false);
             }
             catch
             {

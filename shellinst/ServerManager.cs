@@ -31,8 +31,8 @@ namespace shellinst
         public string GetSecurityStatus()
         {
 
-            var isSigned = AssemblyName.GetAssemblyName(ServerPath).GetPublicKey();
-            if (isSigned == null || isSigned.Length == 0)
+            var publicKey = AssemblyName.GetAssemblyName(ServerPath).GetPublicKey();
+            if (publicKey == null || publicKey.Length == 0)
                 return "Not Signed";
             return "Signed";
         }
