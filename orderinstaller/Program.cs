@@ -23,11 +23,9 @@ namespace orderinstaller
             }
             else if (args[0] == "installshell")
             {
-                string path = args[0];
-
                 // The icon and executable are resolved against the working directory, not the
                 // argument, so run this from the folder holding TordaVio.ico and designorder.exe.
-                path = System.IO.Directory.GetCurrentDirectory();
+                string path = System.IO.Directory.GetCurrentDirectory();
 
                 if (path == String.Empty)
                 {
@@ -60,10 +58,10 @@ namespace orderinstaller
             {
                 // Opened writable so subkeys can be added. If the Shell key is absent, this
                 // returns null and the NullReferenceException below yields false.
-                RegistryKey prgKey = Registry.ClassesRoot.OpenSubKey("SystemFileAssociations\\." + fileExtension + "\\Shell", true);
+                RegistryKey shellKey = Registry.ClassesRoot.OpenSubKey("SystemFileAssociations\\." + fileExtension + "\\Shell", true);
 
                 // The subkey name is the text shown in the menu.
-                RegistryKey newKey = prgKey.CreateSubKey("DIGITIZE THIS NOW!");
+                RegistryKey newKey = shellKey.CreateSubKey("DIGITIZE THIS NOW!");
 
                 newKey.SetValue("icon", path + "TordaVio.ico");
 
@@ -76,8 +74,8 @@ namespace orderinstaller
                 cmdKey.Close();
                 cmdKey.Dispose();
 
-                prgKey.Close();
-                prgKey.Dispose();
+                shellKey.Close();
+                shellKey.Dispose();
 
                 newKey.Close();
                 newKey.Dispose();
@@ -95,14 +93,14 @@ namespace orderinstaller
         {
             try
             {
-                RegistryKey prgKey = Registry.ClassesRoot.OpenSubKey("SystemFileAssociations\\." + fileExtension + "\\Shell", true);
+                RegistryKey shellKey = Registry.ClassesRoot.OpenSubKey("SystemFileAssociations\\." + fileExtension + "\\Shell", true);
 
                 // Throws if the entry is absent, so uninstalling twice prints an error and returns
                 // false.
-                prgKey.DeleteSubKeyTree("DIGITIZE THIS NOW!");
+                shellKey.DeleteSubKeyTree("DIGITIZE THIS NOW!");
 
-                prgKey.Close();
-                prgKey.Dispose();
+                shellKey.Close();
+                shellKey.Dispose();
 
                 return true;
             }
