@@ -22,15 +22,13 @@ namespace designorder
         private const int SW_HIDE = 0;
         private const int SW_SHOW = 5;
 
-        static void KillSurogate()
+        static void KillWebDriver()
         {
-            var cnt = 0;
             foreach (var p in Process.GetProcesses().Where(pr => pr.ProcessName == "msedgedriver"))
             {
                 try
                 {
                     p.Kill();
-                    cnt = ++cnt;
 
                 }
                 catch (Exception)
@@ -50,13 +48,13 @@ namespace designorder
                 {
                     return;
                 }
-                var s = args[0];
-                if (s == string.Empty)
+                var imagePath = args[0];
+                if (imagePath == string.Empty)
                 {
 
                     return;
                 }
-                if (!File.Exists(s))
+                if (!File.Exists(imagePath))
                 {
                     return;
 
@@ -76,14 +74,12 @@ namespace designorder
                 action.MoveToElement(el);
                 action.Perform();
 
-                driver.FindElement(By.Id("digitizingform-files")).SendKeys(s);
+                driver.FindElement(By.Id("digitizingform-files")).SendKeys(imagePath);
 
                 Thread.Sleep(2000);
-                var signal = driver.ExecuteScript("alert('Thank your for including your image file.  Please fill out the remaining portion of this form')") as string;
+                driver.ExecuteScript("alert('Thank your for including your image file.  Please fill out the remaining portion of this form')");
                 Thread.Sleep(10000);
-                {
-                    KillSurogate();
-                }
+                KillWebDriver();
             }
             catch (Exception ex)
             {
