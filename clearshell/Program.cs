@@ -6,9 +6,8 @@ namespace clearshell
 {
     class Program
     {
-        private static void KillSurogate()
+        private static void KillSurrogate()
         {
-            int i = 0;
             // ProcessName has no ".exe" suffix, so the comparison is against the bare name.
             var procs = Process.GetProcesses().Where(pr => pr.ProcessName == "dllhost");
 
@@ -21,7 +20,6 @@ namespace clearshell
                     if (p.MainModule?.FileVersionInfo.FileDescription == "COM Surrogate")
                     {
                         p.Kill();
-                        i++;
                     }
                 }
                 catch (Exception)
@@ -34,7 +32,6 @@ namespace clearshell
         private static void KillWebDriver()
         {
 
-            int i = 0;
             var procs = Process.GetProcesses().Where(pr => pr.ProcessName == "msedgedriver");
 
             foreach (var p in procs)
@@ -42,7 +39,6 @@ namespace clearshell
                 try
                 {
                     p.Kill();
-                    i++;
 
                 }
                 catch (Exception)
@@ -52,16 +48,15 @@ namespace clearshell
             }
             // Ending the current process means nothing after this call runs, so any work placed
             // after KillWebDriver in Main is never reached.
-            var cursed_Parent = Process.GetCurrentProcess();
-            cursed_Parent.Kill();
+            Process.GetCurrentProcess().Kill();
         }
 
         static void Main(string[] args)
         {
             try
             {
-                // KillSurogate must come first because KillWebDriver ends this process.
-                KillSurogate();
+                // KillSurrogate must come first because KillWebDriver ends this process.
+                KillSurrogate();
                 KillWebDriver();
             }
             catch (Exception) { }
