@@ -109,14 +109,14 @@ namespace TxtThumbnailHandler
             ListStichPoint.Clear();
             for (int i = 0; i < x_points.Count(); i++)
             {
-                var tempxy = new StichPoint
+                var stichPoint = new StichPoint
                 {
                     x_point = x_points[i],
                     y_point = y_points[i],
                     nPointColorNumber = PointColorNumber[i],
                     nPointType = PointType[i]
                 };
-                ListStichPoint.Add(tempxy);
+                ListStichPoint.Add(stichPoint);
             }
         }
 
@@ -212,12 +212,12 @@ namespace TxtThumbnailHandler
             {
                 return;
             }
-            var tempx = (int)ListStichPoint.Select(e1 => e1.x_point).Min();
-            var tempy = (int)ListStichPoint.Select(e1 => e1.y_point).Min();
+            var minx = (int)ListStichPoint.Select(e1 => e1.x_point).Min();
+            var miny = (int)ListStichPoint.Select(e1 => e1.y_point).Min();
             var maxx = (int)ListStichPoint.Select(e1 => e1.x_point).Max();
             var maxy = (int)ListStichPoint.Select(e1 => e1.y_point).Max();
-            var width = Math.Abs(maxx - tempx);
-            var height = Math.Abs(maxy - tempy);
+            var width = Math.Abs(maxx - minx);
+            var height = Math.Abs(maxy - miny);
             // Centres the scaled design; e.g. width 200 on a 256 bitmap gives distX=28. A negative
             // value is possible if the design is still wider than the area.
             var distX = (DrawAreaWidth - width) / 2;
@@ -298,8 +298,8 @@ namespace TxtThumbnailHandler
             {
                 // Absence of this HKCU key is the signal to add the brand icon to the thumbnail.
                 var subKeypath = @"SOFTWARE\TalvoRa Software";
-                var registyKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(subKeypath, false);
-                if (registyKey == null)
+                var registryKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(subKeypath, false);
+                if (registryKey == null)
                 {
                     var ico = new Icon(dllresources.Threads, new Size(90, 90));
                     // Fixed pixel position; it lands in the lower right only on bitmaps larger
@@ -307,7 +307,7 @@ namespace TxtThumbnailHandler
                     g.DrawIcon(ico, 520, 520);
                     ico.Dispose();
                 }
-                registyKey?.Dispose();
+                registryKey?.Dispose();
             }
             catch (Exception)
             {

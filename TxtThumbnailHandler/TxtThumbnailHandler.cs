@@ -109,7 +109,6 @@ namespace TxtThumbnailHandler
             try
             {
                 var ext = Path.GetExtension(this.SelectedItemStream.Name).ToLower();
-                var error = "";
                 string tempFileName = string.Empty;
 
                 using (var reader = new StreamReader(this.SelectedItemStream))
@@ -122,8 +121,6 @@ namespace TxtThumbnailHandler
                         {
                             nRead += nCount;
                         }
-
-                        error = fileBuffer.Length.ToString();
 
                         int nSize = -1;
                         int nColorSize = -1;
@@ -280,7 +277,7 @@ namespace TxtThumbnailHandler
                             {
                                 if (tempFileName != string.Empty)
                                 {
-                                    System.IO.File.Delete(tempFileName);
+                                    File.Delete(tempFileName);
                                 }
                             }
                             catch (Exception)
@@ -303,9 +300,8 @@ namespace TxtThumbnailHandler
                     }
                     catch (Exception e)
                     {
-                        error = e.Message;
                         this.LogError("Error: " + e.Message);
-                        return CreateThumbnailError(thumbnail, 600, error);
+                        return CreateThumbnailError(thumbnail, 600, e.Message);
                     }
                 }
             }
@@ -319,8 +315,7 @@ namespace TxtThumbnailHandler
         void CreateTempFile(ref string fileName ,byte[] buffer, string fileExt)
         {
             fileName = Path.GetTempPath() + Guid.NewGuid().ToString() + "."+fileExt;
-            System.IO.FileStream fs = new System.IO.FileStream(fileName,
-                                                                                          System.IO.FileMode.Create);
+            var fs = new FileStream(fileName, FileMode.Create);
             fs.Write(buffer, 0, buffer.Length);
 
             fs.Close();
@@ -328,7 +323,7 @@ namespace TxtThumbnailHandler
            
         }
 
-        Bitmap CreateThumbnailError(Bitmap thumbnail, uint width,string num)
+        Bitmap CreateThumbnailError(Bitmap thumbnail, uint width,string message)
         {
             using (var imageGraphics = Graphics.FromImage(thumbnail))
             {
