@@ -114,7 +114,7 @@ namespace InfoSheet
         // sheet name
         public string SheetName = "Information Sheet";
 
-        // highility options
+        // main preview options
         public bool ShowMainPreview = true;
         public bool ShowDistinctColorsOnMainPreview = true;
         public bool ShowColorChangesOnMainPreview = true;
