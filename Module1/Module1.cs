@@ -615,12 +615,10 @@ internal partial class Module1
 		// low equals high.
 		if (a1 < a2)
 		{
-			bool flag = b1 >= b2;
-			if (flag)
+			if (b1 >= b2)
 			{
-				bool flag2 = a1 > b2;
 				long num3;
-				if (flag2)
+				if (a1 > b2)
 				{
 					num3 = a1;
 				}
@@ -629,9 +627,8 @@ internal partial class Module1
 					num3 = b2;
 				}
 				*Left = num3;
-				bool flag3 = a2 < b1;
 				long num4;
-				if (flag3)
+				if (a2 < b1)
 				{
 					num4 = a2;
 				}
@@ -643,9 +640,8 @@ internal partial class Module1
 			}
 			else
 			{
-				bool flag4 = a1 > b1;
 				long num5;
-				if (flag4)
+				if (a1 > b1)
 				{
 					num5 = a1;
 				}
@@ -654,9 +650,8 @@ internal partial class Module1
 					num5 = b1;
 				}
 				*Left = num5;
-				bool flag5 = a2 < b2;
 				long num6;
-				if (flag5)
+				if (a2 < b2)
 				{
 					num6 = a2;
 				}
@@ -669,12 +664,10 @@ internal partial class Module1
 		}
 		else
 		{
-			bool flag6 = b1 >= b2;
-			if (flag6)
+			if (b1 >= b2)
 			{
-				bool flag7 = a2 > b2;
 				long num7;
-				if (flag7)
+				if (a2 > b2)
 				{
 					num7 = a2;
 				}
@@ -683,9 +676,8 @@ internal partial class Module1
 					num7 = b2;
 				}
 				*Left = num7;
-				bool flag8 = a1 < b1;
 				long num8;
-				if (flag8)
+				if (a1 < b1)
 				{
 					num8 = a1;
 				}
@@ -697,9 +689,8 @@ internal partial class Module1
 			}
 			else
 			{
-				bool flag9 = a2 > b1;
 				long num9;
-				if (flag9)
+				if (a2 > b1)
 				{
 					num9 = a2;
 				}
@@ -708,9 +699,8 @@ internal partial class Module1
 					num9 = b1;
 				}
 				*Left = num9;
-				bool flag10 = a1 < b2;
 				long num10;
-				if (flag10)
+				if (a1 < b2)
 				{
 					num10 = a1;
 				}
@@ -924,16 +914,14 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int SafeMemoryCopy(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
 	{
-		bool flag = _SourceSize == 0uL;
 		int result;
-		if (flag)
+		if (_SourceSize == 0uL)
 		{
 			result = 0;
 		}
 		else
 		{
-			bool flag2 = _Destination == null;
-			if (flag2)
+			if (_Destination == null)
 			{
 				*_errno() = 22;
 				_invalid_parameter_noinfo();
@@ -941,8 +929,7 @@ internal partial class Module1
 			}
 			else
 			{
-				bool flag3 = _Source == null;
-				if (flag3)
+				if (_Source == null)
 				{
 					*_errno() = 22;
 					_invalid_parameter_noinfo();
@@ -950,8 +937,7 @@ internal partial class Module1
 				}
 				else
 				{
-					bool flag4 = _DestinationSize < _SourceSize;
-					if (flag4)
+					if (_DestinationSize < _SourceSize)
 					{
 						*_errno() = 34;
 						_invalid_parameter_noinfo();
@@ -996,14 +982,13 @@ internal partial class Module1
 		// Steps up to and including centerIndex1 count down towards the centre, and later steps
 		// count up from centerIndex2. With centre 3 and inclStep 10, steps 1, 3 and 5 get 20, 0
 		// and 20, so the offset is symmetric about the centre and zero on it.
-		bool flag = stepCnt <= centerIndex1;
-		if (flag)
+		if (stepCnt <= centerIndex1)
 		{
-			*currentInclOffset = (float)(centerIndex1 - stepCnt) * inclStep;
+			*currentInclOffset = (centerIndex1 - stepCnt) * inclStep;
 		}
 		else
 		{
-			*currentInclOffset = (float)(stepCnt - centerIndex2) * inclStep;
+			*currentInclOffset = (stepCnt - centerIndex2) * inclStep;
 		}
 	}
 
@@ -1017,8 +1002,7 @@ internal partial class Module1
 		// Both centre indices always come out equal. For 7 inner points the centre is (7-1)/2+1 =
 		// 4, and for 6 points it is 6/2 = 3. A negative odd count gives a remainder of -1 in C#,
 		// so it takes the even branch instead.
-		bool flag = innerPointsNumber % 2L == 1L;
-		if (flag)
+		if (innerPointsNumber % 2L == 1L)
 		{
 			long num = (innerPointsNumber - 1L) / 2L + 1L;
 			*centerIndex2 = num;
@@ -1031,10 +1015,9 @@ internal partial class Module1
 			*centerIndex1 = num2;
 		}
 		long num3 = *centerIndex1;
-		bool flag2 = num3 != 0L;
-		if (flag2)
+		if (num3 != 0L)
 		{
-			*inclStep = percentInc / (float)num3;
+			*inclStep = percentInc / num3;
 		}
 	}
 
@@ -1055,16 +1038,14 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int CopyBufferChecked(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
 	{
-		bool flag = _SourceSize == 0uL;
 		int result;
-		if (flag)
+		if (_SourceSize == 0uL)
 		{
 			result = 0;
 		}
 		else
 		{
-			bool flag2 = _Destination == null;
-			if (flag2)
+			if (_Destination == null)
 			{
 				*_errno() = 22;
 				_invalid_parameter_noinfo();
@@ -1072,8 +1053,7 @@ internal partial class Module1
 			}
 			else
 			{
-				bool flag3 = _Source == null;
-				if (flag3)
+				if (_Source == null)
 				{
 					*_errno() = 22;
 					_invalid_parameter_noinfo();
@@ -1081,8 +1061,7 @@ internal partial class Module1
 				}
 				else
 				{
-					bool flag4 = _DestinationSize < _SourceSize;
-					if (flag4)
+					if (_DestinationSize < _SourceSize)
 					{
 						*_errno() = 34;
 						_invalid_parameter_noinfo();
@@ -1115,14 +1094,13 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ComputeInclineOffsetThread(CStitchProcessorThread* e, long stepCnt, long centerIndex1, long centerIndex2, float inclStep, float* currentInclOffset)
 	{
-		bool flag = stepCnt <= centerIndex1;
-		if (flag)
+		if (stepCnt <= centerIndex1)
 		{
-			*currentInclOffset = (float)(centerIndex1 - stepCnt) * inclStep;
+			*currentInclOffset = (centerIndex1 - stepCnt) * inclStep;
 		}
 		else
 		{
-			*currentInclOffset = (float)(stepCnt - centerIndex2) * inclStep;
+			*currentInclOffset = (stepCnt - centerIndex2) * inclStep;
 		}
 	}
 
@@ -1132,8 +1110,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void ComputeCenterIndicesThread(CStitchProcessorThread* e, long innerPointsNumber, float percentInc, long* centerIndex1, long* centerIndex2, float* inclStep)
 	{
-		bool flag = innerPointsNumber % 2L == 1L;
-		if (flag)
+		if (innerPointsNumber % 2L == 1L)
 		{
 			long num = (innerPointsNumber - 1L) / 2L + 1L;
 			*centerIndex2 = num;
@@ -1146,10 +1123,9 @@ internal partial class Module1
 			*centerIndex1 = num2;
 		}
 		long num3 = *centerIndex1;
-		bool flag2 = num3 != 0L;
-		if (flag2)
+		if (num3 != 0L)
 		{
-			*inclStep = percentInc / (float)num3;
+			*inclStep = percentInc / num3;
 		}
 	}
 
@@ -1212,7 +1188,7 @@ internal partial class Module1
 		{
 			result = 0;
 		}
-		return (byte)result != 0;
+		return result != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1284,8 +1260,7 @@ internal partial class Module1
 		// only when rj was set, so that part of native cleanup does not run twice.
 		_exit_callback();
 		rg = false;
-		bool flag = rj;
-		if (flag)
+		if (rj)
 		{
 			_cexit();
 			__scrt_current_native_startup_state = __scrt_native_startup_state.__scrt_native_startup_not_initialized;
@@ -1303,18 +1278,15 @@ internal partial class Module1
 		// The method does nothing if InitCount is still zero. The Interlocked.Exchange on
 		// UnloadStarted makes sure that only the first unload event runs the exit callbacks, even
 		// when several events fire.
-		bool flag = InitCount == 0;
-		if (!flag)
+		if (InitCount != 0)
 		{
-			bool flag2 = Interlocked.Exchange(ref UnloadStarted, 1) == 0;
-			if (flag2)
+			if (Interlocked.Exchange(ref UnloadStarted, 1) == 0)
 			{
 				// The decrement is read before the app-exit callback runs, so the final shutdown
 				// through ams follows that callback and only runs for the last holder of rh.
-				bool flag3 = Interlocked.Decrement(ref rh) == 0;
+				bool lastHolder = Interlocked.Decrement(ref rh) == 0;
 				RunAppExitCallback();
-				bool flag4 = flag3;
-				if (flag4)
+				if (lastHolder)
 				{
 					ams();
 				}
@@ -1332,17 +1304,15 @@ internal partial class Module1
 			// This undoes the increment made in StartNativeModule and runs the same exit sequence
 			// as OnUnloadEvent. An exception raised here is wrapped together with the original
 			// load failure, so neither of the two is lost.
-			bool flag = Interlocked.Decrement(ref rh) == 0;
+			bool lastHolder = Interlocked.Decrement(ref rh) == 0;
 			RunAppExitCallback();
-			bool flag2 = flag;
-			if (flag2)
+			if (lastHolder)
 			{
 				ams();
 			}
 		}
-		catch (Exception ex)
+		catch (Exception nestedException)
 		{
-			Exception nestedException = ex;
 			ThrowNestedLoadException(innerException, nestedException);
 		}
 	}
@@ -1365,7 +1335,7 @@ internal partial class Module1
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	internal unsafe static void StartNativeModule(LanguageSupport* e)
 	{
-		bool flag = false;
+		bool incremented = false;
 		RuntimeHelpers.PrepareConstrainedRegions();
 		try
 		{
@@ -1377,15 +1347,13 @@ internal partial class Module1
 			finally
 			{
 				Interlocked.Increment(ref rh);
-				flag = true;
+				incremented = true;
 			}
 			amp(e);
 		}
-		catch (Exception ex)
+		catch (Exception innerException)
 		{
-			Exception innerException = ex;
-			bool flag2 = flag;
-			if (flag2)
+			if (incremented)
 			{
 				HandleUnloadFailure(e, innerException);
 			}
@@ -1443,9 +1411,8 @@ internal partial class Module1
 	[SecurityCritical]
 	internal unsafe static ValueType GetSharedValue()
 	{
-		bool flag = SharedHandleCookie != null;
 		ValueType result;
-		if (flag)
+		if (SharedHandleCookie != null)
 		{
 			IntPtr value = new IntPtr(SharedHandleCookie);
 			result = GCHandle.FromIntPtr(value);
@@ -1481,7 +1448,7 @@ internal partial class Module1
 		{
 			result = 1;
 		}
-		return (byte)result != 0;
+		return result != 0;
 	}
 
 	[SecurityCritical]
@@ -1491,22 +1458,20 @@ internal partial class Module1
 		// The first entry creates the shared lock object and resets the depth, and every entry
 		// adds one. Each call must be paired with LeaveInitScope, because anh runs when the depth
 		// falls back to zero.
-		bool flag = !HasSharedValue();
-		if (flag)
+		if (!HasSharedValue())
 		{
 			SetSharedValue(new object());
 			LockDepth = 0;
 		}
-		LockDepth = LockDepth + 1;
+		LockDepth++;
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal static void LeaveInitScope()
 	{
-		LockDepth = LockDepth + -1;
-		bool flag = LockDepth == 0;
-		if (flag)
+		LockDepth--;
+		if (LockDepth == 0)
 		{
 			anh();
 		}
@@ -1534,8 +1499,7 @@ internal partial class Module1
 		// The lock is taken only if the shared object exists. The return value tells the caller
 		// whether TryExitLock needs to be called.
 		bool result = false;
-		bool flag = HasSharedValue();
-		if (flag)
+		if (HasSharedValue())
 		{
 			EnterLock();
 			result = true;
@@ -1549,8 +1513,7 @@ internal partial class Module1
 	internal static bool TryExitLock()
 	{
 		bool result = false;
-		bool flag = HasSharedValue();
-		if (flag)
+		if (HasSharedValue())
 		{
 			ExitLock();
 			result = true;
@@ -1578,12 +1541,10 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static int _initatexit_m()
 	{
-		bool flag = true;
 		int result = 0;
 		// The table is created only when the shared lock object exists after EnterInitScope.
 		// Otherwise the method returns 0 and leaves the table unset.
-		bool flag2 = InitAndCheck() == flag;
-		if (flag2)
+		if (InitAndCheck())
 		{
 			// 256 bytes hold 32 eight-byte function pointers, which is why the size below is 32.
 			// The start pointer is stored in encoded form, so readers must decode it before use.
@@ -1602,9 +1563,7 @@ internal partial class Module1
 	{
 		// The app-domain exit table uses the same 256-byte, 32-slot layout. Unlike _initatexit_m,
 		// this method returns 1 even when the table was not created.
-		bool flag = true;
-		bool flag2 = InitAndCheck() == flag;
-		if (flag2)
+		if (InitAndCheck())
 		{
 			IntPtr value = Marshal.AllocHGlobal(256);
 			__onexitbegin_app_domain = (delegate*<void>*)EncodePointer(value.ToPointer());
