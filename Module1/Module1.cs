@@ -617,98 +617,82 @@ internal partial class Module1
 		{
 			if (b1 >= b2)
 			{
-				long num3;
 				if (a1 > b2)
 				{
-					num3 = a1;
+					*Left = a1;
 				}
 				else
 				{
-					num3 = b2;
+					*Left = b2;
 				}
-				*Left = num3;
-				long num4;
 				if (a2 < b1)
 				{
-					num4 = a2;
+					*Right = a2;
 				}
 				else
 				{
-					num4 = b1;
+					*Right = b1;
 				}
-				*Right = num4;
 			}
 			else
 			{
-				long num5;
 				if (a1 > b1)
 				{
-					num5 = a1;
+					*Left = a1;
 				}
 				else
 				{
-					num5 = b1;
+					*Left = b1;
 				}
-				*Left = num5;
-				long num6;
 				if (a2 < b2)
 				{
-					num6 = a2;
+					*Right = a2;
 				}
 				else
 				{
-					num6 = b2;
+					*Right = b2;
 				}
-				*Right = num6;
 			}
 		}
 		else
 		{
 			if (b1 >= b2)
 			{
-				long num7;
 				if (a2 > b2)
 				{
-					num7 = a2;
+					*Left = a2;
 				}
 				else
 				{
-					num7 = b2;
+					*Left = b2;
 				}
-				*Left = num7;
-				long num8;
 				if (a1 < b1)
 				{
-					num8 = a1;
+					*Right = a1;
 				}
 				else
 				{
-					num8 = b1;
+					*Right = b1;
 				}
-				*Right = num8;
 			}
 			else
 			{
-				long num9;
 				if (a2 > b1)
 				{
-					num9 = a2;
+					*Left = a2;
 				}
 				else
 				{
-					num9 = b1;
+					*Left = b1;
 				}
-				*Left = num9;
-				long num10;
 				if (a1 < b2)
 				{
-					num10 = a1;
+					*Right = a1;
 				}
 				else
 				{
-					num10 = b2;
+					*Right = b2;
 				}
-				*Right = num10;
 			}
 		}
 		// A result is true only when the overlap has positive length. Ranges that merely touch,
