@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 internal partial class Module1
 {
-  internal unsafe static AFX_MSGMAP* hft(CBackGroundDlg* e) => hfu();
+  internal unsafe static AFX_MSGMAP* BackGroundDlg_GetMessageMap(CBackGroundDlg* e) => BackGroundDlg_GetThisMessageMap();
 
   internal unsafe static void hfx(CMsg* e) => lvh((ATL.bz*) e);
 
@@ -157,7 +157,7 @@ internal partial class Module1
   /// </summary>
   internal unsafe static int hke(CDialog* e, uint nIDTemplate, CWnd* pParentWnd) => hke(e, (ulong) (ushort) nIDTemplate, pParentWnd);
 
-  internal unsafe static void hkg(void* p) => delete(p);
+  internal unsafe static void DeleteObjectMemory(void* p) => delete(p);
 
   internal unsafe static void hki(CObject* e, CArchive* ar)
   {
@@ -187,12 +187,12 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// The raw 2072-byte block is allocated first and constructed by hla. flag becomes true only once
-  /// construction has finished or the allocation came back null. If the constructor throws, the
-  /// finally block frees the raw block through hkg so it does not leak. A null allocation yields a
-  /// null object.
+  /// The raw 2072-byte block is allocated first and constructed by ChildFrame_Construct. flag
+  /// becomes true only once construction has finished or the allocation came back null. If the
+  /// constructor throws, the finally block frees the raw block through DeleteObjectMemory so it
+  /// does not leak. A null allocation yields a null object.
   /// </summary>
-  internal unsafe static CObject* hku()
+  internal unsafe static CObject* ChildFrame_CreateObject()
   {
     CChildFrame* p = (CChildFrame*) @new(2072UL);
     bool flag = false;
@@ -200,7 +200,7 @@ internal partial class Module1
     {
       if (p != null)
       {
-        CChildFrame* frame = hla(p);
+        CChildFrame* frame = ChildFrame_Construct(p);
         flag = true;
         return (CObject*) frame;
       }
@@ -211,14 +211,14 @@ internal partial class Module1
     {
       if (!flag)
       {
-        ___CxxCallUnwindDelDtor((delegate*<void*, void>) (&hkg), (void*) p);
+        ___CxxCallUnwindDelDtor((delegate*<void*, void>) (&DeleteObjectMemory), (void*) p);
       }
     }
   }
 
-  internal unsafe static CRuntimeClass* hkv() => lwc();
+  internal unsafe static CRuntimeClass* ChildFrame_GetBaseClass() => lwc();
 
-  internal unsafe static AFX_MSGMAP* hky(CChildFrame* e) => hkz();
+  internal unsafe static AFX_MSGMAP* ChildFrame_GetMessageMap(CChildFrame* e) => ChildFrame_GetThisMessageMap();
 
   internal unsafe static int hlf(CChildFrame* e, tagCREATESTRUCTW* lpcs, CCreateContext* pContext) => lvu((CFrameWnd*) e, lpcs, pContext);
 
@@ -249,10 +249,10 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Same allocate, construct and free-on-throw pattern as hku, with a 1304-byte block constructed
-  /// by hls.
+  /// Same allocate, construct and free-on-throw pattern as ChildFrame_CreateObject, with a
+  /// 1304-byte block constructed by ColumnParams_Construct.
   /// </summary>
-  internal unsafe static CObject* hlp()
+  internal unsafe static CObject* ColumnParams_CreateObject()
   {
     CColumnParams* p = (CColumnParams*) @new(1304UL);
     bool flag = false;
@@ -260,7 +260,7 @@ internal partial class Module1
     {
       if (p != null)
       {
-        CColumnParams* dialog = hls(p);
+        CColumnParams* dialog = ColumnParams_Construct(p);
         flag = true;
         return (CObject*) dialog;
       }
@@ -271,14 +271,14 @@ internal partial class Module1
     {
       if (!flag)
       {
-        ___CxxCallUnwindDelDtor((delegate*<void*, void>) (&hkg), (void*) p);
+        ___CxxCallUnwindDelDtor((delegate*<void*, void>) (&DeleteObjectMemory), (void*) p);
       }
     }
   }
 
-  internal unsafe static CRuntimeClass* hlq() => lwm();
+  internal unsafe static CRuntimeClass* ColumnParams_GetBaseClass() => lwm();
 
-  internal unsafe static AFX_MSGMAP* hlw(CColumnParams* e) => hlx();
+  internal unsafe static AFX_MSGMAP* ColumnParams_GetMessageMap(CColumnParams* e) => ColumnParams_GetThisMessageMap();
 
   /// <summary>
   /// The first and last ID groups follow showDialog in both directions. The middle group is only
@@ -359,7 +359,7 @@ internal partial class Module1
   {
   }
 
-  internal unsafe static AFX_MSGMAP* hmw(CFontGl_Drawer* e) => hmx();
+  internal unsafe static AFX_MSGMAP* FontGl_Drawer_GetMessageMap(CFontGl_Drawer* e) => FontGl_Drawer_GetThisMessageMap();
 
   /// <summary>
   /// glClearColor clamps its arguments to the 0 to 1 range, so byte.MaxValue acts as 1 and the
@@ -373,10 +373,10 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Same pattern with a 9720-byte block constructed by hnx. The size must match the object the
-  /// constructor fills.
+  /// Same pattern with a 9720-byte block constructed by FontComboToolbarMenuBar_Construct. The
+  /// size must match the object the constructor fills.
   /// </summary>
-  internal unsafe static CObject* hns()
+  internal unsafe static CObject* FontComboToolbarMenuBar_CreateObject()
   {
     tlb_controls.FontComboToolbarMenuBar* p = (tlb_controls.FontComboToolbarMenuBar*) @new(9720UL);
     bool flag = false;
@@ -384,7 +384,7 @@ internal partial class Module1
     {
       if (p != null)
       {
-        tlb_controls.FontComboToolbarMenuBar* bar = hnx(p);
+        tlb_controls.FontComboToolbarMenuBar* bar = FontComboToolbarMenuBar_Construct(p);
         flag = true;
         return (CObject*) bar;
       }
@@ -395,19 +395,19 @@ internal partial class Module1
     {
       if (!flag)
       {
-        ___CxxCallUnwindDelDtor((delegate*<void*, void>) (&hkg), (void*) p);
+        ___CxxCallUnwindDelDtor((delegate*<void*, void>) (&DeleteObjectMemory), (void*) p);
       }
     }
   }
 
-  internal unsafe static CRuntimeClass* hnt() => lxw();
+  internal unsafe static CRuntimeClass* FontComboToolbarMenuBar_GetBaseClass() => lxw();
 
-  internal unsafe static void hnw()
+  internal unsafe static void FontComboToolbarMenuBar_ClassInit()
   {
-    AfxClassInit(hnu());
+    AfxClassInit(FontComboToolbarMenuBar_GetThisClass());
   }
 
-  internal unsafe static AFX_MSGMAP* hoa(tlb_controls.FontComboToolbarMenuBar* e) => hob();
+  internal unsafe static AFX_MSGMAP* FontComboToolbarMenuBar_GetMessageMap(tlb_controls.FontComboToolbarMenuBar* e) => FontComboToolbarMenuBar_GetThisMessageMap();
 
   internal unsafe static void hoc(tlb_controls.FontComboToolbarMenuBar* e, CDC* pDC)
   {
@@ -443,19 +443,19 @@ internal partial class Module1
     return 1;
   }
 
-  internal unsafe static CRuntimeClass* how() => lxo();
+  internal unsafe static CRuntimeClass* FontComboToolbarMenu_GetBaseClass() => lxo();
 
-  internal unsafe static void hoz()
+  internal unsafe static void FontComboToolbarMenu_ClassInit()
   {
-    AfxClassInit(hox());
+    AfxClassInit(FontComboToolbarMenu_GetThisClass());
   }
 
-  internal unsafe static AFX_MSGMAP* hpa(tlb_controls.FontComboToolbarMenu* e) => hpb();
+  internal unsafe static AFX_MSGMAP* FontComboToolbarMenu_GetMessageMap(tlb_controls.FontComboToolbarMenu* e) => FontComboToolbarMenu_GetThisMessageMap();
 
   /// <summary>
-  /// Same pattern with a 360-byte block constructed by hpj.
+  /// Same pattern with a 360-byte block constructed by FontComboToolbarMenuButton_Construct.
   /// </summary>
-  internal unsafe static CObject* hpe()
+  internal unsafe static CObject* FontComboToolbarMenuButton_CreateObject()
   {
     tlb_controls.FontComboToolbarMenuButton* p = (tlb_controls.FontComboToolbarMenuButton*) @new(360UL);
     bool flag = false;
@@ -463,7 +463,7 @@ internal partial class Module1
     {
       if (p != null)
       {
-        tlb_controls.FontComboToolbarMenuButton* button = hpj(p);
+        tlb_controls.FontComboToolbarMenuButton* button = FontComboToolbarMenuButton_Construct(p);
         flag = true;
         return (CObject*) button;
       }
@@ -474,16 +474,16 @@ internal partial class Module1
     {
       if (!flag)
       {
-        ___CxxCallUnwindDelDtor((delegate*<void*, void>) (&hkg), (void*) p);
+        ___CxxCallUnwindDelDtor((delegate*<void*, void>) (&DeleteObjectMemory), (void*) p);
       }
     }
   }
 
-  internal unsafe static CRuntimeClass* hpf() => lxl();
+  internal unsafe static CRuntimeClass* FontComboToolbarMenuButton_GetBaseClass() => lxl();
 
-  internal unsafe static void hpi()
+  internal unsafe static void FontComboToolbarMenuButton_ClassInit()
   {
-    AfxClassInit(hpg());
+    AfxClassInit(FontComboToolbarMenuButton_GetThisClass());
   }
 
   internal unsafe static int hpp(tlb_controls.FontComboToolbarMenuButton* e) => 1;
@@ -753,13 +753,13 @@ internal partial class Module1
     return *pElement1 == *pElement2 ? 1 : 0;
   }
 
-  internal unsafe static CRuntimeClass* hvo() => hwz();
+  internal unsafe static CRuntimeClass* WindowListCtrl_GetBaseClass() => hwz();
 
-  internal unsafe static AFX_MSGMAP* hvq(tlb_controls.WindowListCtrl* e) => hvr();
+  internal unsafe static AFX_MSGMAP* WindowListCtrl_GetMessageMap(tlb_controls.WindowListCtrl* e) => WindowListCtrl_GetThisMessageMap();
 
-  internal unsafe static CRuntimeClass* hvs() => lye();
+  internal unsafe static CRuntimeClass* WindowRenderer_GetBaseClass() => lye();
 
-  internal unsafe static AFX_MSGMAP* hvu(tlb_controls.WindowRenderer* e) => hvv();
+  internal unsafe static AFX_MSGMAP* WindowRenderer_GetMessageMap(tlb_controls.WindowRenderer* e) => WindowRenderer_GetThisMessageMap();
 
   internal unsafe static int hvw(tlb_controls.WindowRenderer* e, tagMSG* pMsg) => lyd((CWnd*) e, pMsg);
 
@@ -776,9 +776,9 @@ internal partial class Module1
     hvy(e);
   }
 
-  internal unsafe static CRuntimeClass* hvz() => lye();
+  internal unsafe static CRuntimeClass* FontMenuButtonWindow_GetBaseClass() => lye();
 
-  internal unsafe static AFX_MSGMAP* hwg(tlb_controls.FontMenuButtonWindow* e) => hwh();
+  internal unsafe static AFX_MSGMAP* FontMenuButtonWindow_GetMessageMap(tlb_controls.FontMenuButtonWindow* e) => FontMenuButtonWindow_GetThisMessageMap();
 
   /// <summary>
   /// Any nonzero result from lyc is reported as exactly 1.
@@ -827,7 +827,7 @@ internal partial class Module1
 
   internal unsafe static void hyo(VisibilityTraversalPass2* e) => ift((AbstractTreeTraversal*) e);
 
-  internal unsafe static AFX_MSGMAP* hzw(FontMenu_TreeCtrl* e) => hzx();
+  internal unsafe static AFX_MSGMAP* FontMenu_TreeCtrl_GetMessageMap(FontMenu_TreeCtrl* e) => FontMenu_TreeCtrl_GetThisMessageMap();
 
   internal unsafe static void hzy(FontMenu_TreeCtrl* e, tagNMHDR* pNMHDR, long* pResult) => *pResult = 1L;
 
@@ -1015,9 +1015,9 @@ internal partial class Module1
   {
   }
 
-  internal unsafe static CRuntimeClass* igb() => lzm();
+  internal unsafe static CRuntimeClass* FontMenuComboBox_GetBaseClass() => lzm();
 
-  internal unsafe static AFX_MSGMAP* igg(tlb_controls.FontMenuComboBox* e) => igh();
+  internal unsafe static AFX_MSGMAP* FontMenuComboBox_GetMessageMap(tlb_controls.FontMenuComboBox* e) => FontMenuComboBox_GetThisMessageMap();
 
   internal unsafe static int igj(
     tlb_controls.FontMenuComboBox* e,
