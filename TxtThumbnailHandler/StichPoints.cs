@@ -1,10 +1,8 @@
-using SharpShell.SharpThumbnailHandler;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
-using File = System.IO.File;
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
 
